@@ -130,10 +130,10 @@ namespace Correcter.Controls
                 // IDENTITY_H with an embedded font lets the Arabic text render from the file
                 // alone, without the font installed.
                 var baseFont = BaseFont.CreateFont(fontPath, BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-                var font = new Font(baseFont, 14, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
-                var dataFont = new Font(baseFont, 8, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
-                var dataHeaderFont = new Font(baseFont, 9, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
-                var printedInfoFont = new Font(baseFont, 10, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
+                var font = new Font(baseFont, 14, iTextSharp.text.Font.BOLD, BaseColor.Black);
+                var dataFont = new Font(baseFont, 8, iTextSharp.text.Font.NORMAL, BaseColor.Black);
+                var dataHeaderFont = new Font(baseFont, 9, iTextSharp.text.Font.BOLD, BaseColor.Black);
+                var printedInfoFont = new Font(baseFont, 10, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
                 // The right-to-left run direction is what makes iTextSharp shape and order the
                 // Arabic text in each table.

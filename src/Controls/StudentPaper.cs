@@ -83,7 +83,7 @@ namespace Correcter.Controls
         private Student GetStudent(string id) {
             return Store.StudentsList.Find(x => x.Id == id);
         }
-        private double GetStudentMark(List<Question> quesModel,List<Question> answers) {
+        public static double GetStudentMark(List<Question> quesModel,List<Question> answers) {
             double student_mark = 0;
             for (int i = 0; i < quesModel.Count; i++) {
                 //if answer is equal to the model answer, add the question's mark
@@ -93,7 +93,7 @@ namespace Correcter.Controls
                 // D|C
                 // if or gate answer, check each choice
                 // and add the question's mark when a choice matches
-                if (quesModel[i].Gate == "OR" && !string.IsNullOrEmpty(answers[i].Answer) && quesModel[i].Answer.Contains(answers[i].Answer)) {
+                else if (quesModel[i].Gate == "OR" && !string.IsNullOrEmpty(answers[i].Answer) && quesModel[i].Answer.Contains(answers[i].Answer)) {
                     student_mark += quesModel[i].Mark;
                 }
             }
@@ -186,8 +186,8 @@ namespace Correcter.Controls
                 // Every font below is built from this BaseFont.
                 BaseFont calibriBaseFont = BaseFont.CreateFont(calibrifontPath, BaseFont.IDENTITY_H, true);
 
-                Font lower_header_font = new Font(calibriBaseFont, 11f, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
-                Font info_font = new Font(calibriBaseFont, 12f, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
+                Font lower_header_font = new Font(calibriBaseFont, 11f, iTextSharp.text.Font.BOLD, BaseColor.Black);
+                Font info_font = new Font(calibriBaseFont, 12f, iTextSharp.text.Font.NORMAL, BaseColor.Black);
                 // Get the first image file in the folder
                 string imagePath = Util.GetFirstFileNameFromFolder();
 

@@ -150,10 +150,10 @@ namespace Correcter.Controls.CorrectSection
                 // A Unicode font embedded with IDENTITY_H is needed to draw Arabic glyphs.
                 // CreateFont throws if arial.ttf is not in the system Fonts folder.
                 BaseFont karim = BaseFont.CreateFont(fontFilePath, BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-                iTextSharp.text.Font headerZFont = new iTextSharp.text.Font(karim, 16, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
-                iTextSharp.text.Font rowFont = new iTextSharp.text.Font(karim, 10, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
-                iTextSharp.text.Font colFont = new iTextSharp.text.Font(karim, 11, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
-                iTextSharp.text.Font infoFont = new iTextSharp.text.Font(karim, 12, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
+                iTextSharp.text.Font headerZFont = new iTextSharp.text.Font(karim, 16, iTextSharp.text.Font.BOLD, BaseColor.Black);
+                iTextSharp.text.Font rowFont = new iTextSharp.text.Font(karim, 10, iTextSharp.text.Font.NORMAL, BaseColor.Black);
+                iTextSharp.text.Font colFont = new iTextSharp.text.Font(karim, 11, iTextSharp.text.Font.BOLD, BaseColor.Black);
+                iTextSharp.text.Font infoFont = new iTextSharp.text.Font(karim, 12, iTextSharp.text.Font.NORMAL, BaseColor.Black);
                
                 PdfPTable logoTable = new PdfPTable(1)
                 {RunDirection = PdfWriter.RUN_DIRECTION_RTL};
