@@ -48,6 +48,7 @@ namespace Correcter.Controls.CorrectSection
             this.fileText.Size = new System.Drawing.Size(527, 28);
             this.fileText.TabIndex = 1;
             this.fileText.Text = "الملف: ";
+            this.fileText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // paperCountText
             // 
@@ -60,6 +61,7 @@ namespace Correcter.Controls.CorrectSection
             this.paperCountText.Size = new System.Drawing.Size(527, 28);
             this.paperCountText.TabIndex = 2;
             this.paperCountText.Text = "عدد الأوراق: ";
+            this.paperCountText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // openBtn
             // 
