@@ -21,7 +21,7 @@ namespace Correcter.Controls
         private void showBtn_Click(object sender, EventArgs e)
         {
             string id = this.idText.Text.Trim();
-            if (Store.FileSheetCache.papers.Exists(x => x.studentId == id))
+            if (StudentPaper.GetStudentPaper(id) != null)
             {
                 MoveIt.MoveToNextControl(new StudentPaper(id));
             }

@@ -102,11 +102,11 @@ namespace Correcter.Controls
             return Math.Round(student_mark);
         }
 
-        private Paper GetStudentPaper(string id) {
+        public static Paper GetStudentPaper(string id) {
             return Store.FileSheetCache.papers.Find(x => x.studentId == id);
 
         }
-        private Paper GetStudentModel(string model) {
+        public static Paper GetStudentModel(string model) {
             return Store.models.Find(x => x.modelChar == model);
         }
         private void maxMarktitle_Click(object sender, EventArgs e) {

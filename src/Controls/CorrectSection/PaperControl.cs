@@ -61,10 +61,10 @@ namespace Correcter.Controls.CorrectSection
                     studentName = student.Name,
                     studentModel = Store.BLANK
                 };
-                Paper paper = Store.FileSheetCache.papers.Find(x => x.studentId == student.Id);
+                Paper paper = StudentPaper.GetStudentPaper(student.Id);
                 if (paper != null)
                 {
-                    Paper model = Store.models.Find(x => x.modelChar == paper.modelChar);
+                    Paper model = StudentPaper.GetStudentModel(paper.modelChar);
                     List<Question> flagged = Util.GetMultiEmptyAns(paper.answers);
                     result.studentModel = paper.modelChar;
                     result.mark = StudentPaper.GetStudentMark(model.answers, paper.answers);
