@@ -210,7 +210,7 @@ namespace Correcter.Controls
             dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle3.BackColor = Color.Ivory;
             dataGridViewCellStyle3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            dataGridViewCellStyle3.ForeColor = SystemColors.ActiveCaptionText;
+            dataGridViewCellStyle3.ForeColor = SystemColors.WindowText;
             dataGridViewCellStyle3.SelectionBackColor = Color.Cornsilk;
             dataGridViewCellStyle3.SelectionForeColor = SystemColors.ControlText;
             dataGridViewCellStyle3.WrapMode = DataGridViewTriState.False;
@@ -226,7 +226,7 @@ namespace Correcter.Controls
             pTable.RowsDefaultCellStyle = dataGridViewCellStyle4;
             pTable.RowTemplate.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             pTable.RowTemplate.DefaultCellStyle.Font = new Font("Tajawal", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            pTable.RowTemplate.Height = 20;
+            pTable.RowTemplate.Height = 23;
             pTable.RowTemplate.Resizable = DataGridViewTriState.False;
             pTable.ScrollBars = ScrollBars.Vertical;
             pTable.SelectionMode = DataGridViewSelectionMode.FullRowSelect;

@@ -177,7 +177,7 @@ namespace Correcter.Controls.CorrectSection
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.Ivory;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.Cornsilk;
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
@@ -193,7 +193,7 @@ namespace Correcter.Controls.CorrectSection
             this.pTable.RowsDefaultCellStyle = dataGridViewCellStyle4;
             this.pTable.RowTemplate.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.pTable.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Tajawal", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.pTable.RowTemplate.Height = 17;
+            this.pTable.RowTemplate.Height = 23;
             this.pTable.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.pTable.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.pTable.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
