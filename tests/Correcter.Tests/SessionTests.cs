@@ -87,7 +87,7 @@ namespace Correcter.Tests
                 Assert.Equal("نسبة النجاح:50.0%", Screen.Text("successRateText"));
                 Assert.Equal("عدد الغياب:1", Screen.Text("abbsentText"));
                 Assert.Equal("العدد الكلي:4", Screen.Text("totalStudentText"));
-                Assert.Equal("تاريخ المذاكرة:20-11-2026", Screen.Text("examDateText"));
+                Assert.Equal("تاريخ المذاكرة:5-11-2026", Screen.Text("examDateText"));
 
                 AssertPdf(((ResultControl)results).CreatePdf);
 
@@ -101,6 +101,7 @@ namespace Correcter.Tests
                     Assert.Equal("التاسع", sheet.Cell(3, 3).GetString());
                     Assert.Equal(50, sheet.Cell(3, 7).GetDouble());
                     Assert.Equal("50.0%", sheet.Cell(4, 7).GetString());
+                    Assert.Equal("5-11-2026", sheet.Cell(6, 7).GetString());
                     Assert.Equal("1", sheet.Cell(7, 3).GetString());
                     Assert.Equal("اسم الطالب", sheet.Cell(9, 3).GetString());
                     Assert.Equal(new[] { "3", "1003", "خالد حسن", Store.BLANK, "غائب", "راسب" },
