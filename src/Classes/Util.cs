@@ -145,7 +145,7 @@ namespace Correcter.Classes
             foreach (Question question in list)
             {
                 if (
-                    (question.Answer.Trim().Length > 1 && Store.subject.MultiAnwser) ||
+                    (question.Answer?.Trim().Length > 1 && Store.subject.MultiAnwser) ||
                     (string.IsNullOrEmpty(question.Answer) && Store.subject.EmtpyAnwser))
                 {
                     res.Add(question);

@@ -107,7 +107,14 @@ namespace Correcter.Controls
             if (result == DialogResult.OK)
             {
                 string filePath = saveFileDialog.FileName;
-                CreatePdf(filePath);
+                try
+                {
+                    CreatePdf(filePath);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("An error occurred: " + ex.Message);
+                }
             }
         }
          /// <summary>
@@ -328,7 +335,7 @@ namespace Correcter.Controls
                     foreach (DataGridViewCell cell in row.Cells)
                     {
                         // Empty values print as "----" so the cell does not collapse.
-                        string cellValue = String.IsNullOrEmpty(cell.Value.ToString()) ? "----" : cell.Value.ToString();
+                        string cellValue = String.IsNullOrEmpty(cell.Value?.ToString()) ? "----" : cell.Value.ToString();
                         cellList.Add(cellValue);
                     }
                     for (int i = 0; i < cellList.Count; i++)

@@ -167,7 +167,12 @@ namespace Correcter.Controls
                 string filePath = saveFileDialog.FileName;
 
                 // Create the PDF with the selected file path
-                CreatePdf(filePath);
+                try {
+                    CreatePdf(filePath);
+                }
+                catch (Exception ex) {
+                    MessageBox.Show("An error occurred: " + ex.Message);
+                }
             }
         }
         public void CreatePdf(string filePath) {
@@ -297,7 +302,7 @@ namespace Correcter.Controls
                     // Loop through each cell in the row
                     foreach (DataGridViewCell cell in row.Cells) {
                         // Get the value for the cell
-                        string value = string.IsNullOrEmpty(cell.Value.ToString()) ? empty_placeholder: cell.Value.ToString();
+                        string value = string.IsNullOrEmpty(cell.Value?.ToString()) ? empty_placeholder: cell.Value.ToString();
                         rowDataWithColor.Add(new crow
                         {
                             value = value,

@@ -97,15 +97,15 @@ namespace Correcter.Tests
         {
             List<Question> answers = new List<Question>
             {
-                new Question { Answer = "A" }, new Question { Answer = "" }, new Question { Answer = "BC" }, new Question { Answer = " " }
+                new Question { Answer = "A" }, new Question { Answer = "" }, new Question { Answer = "BC" }, new Question { Answer = " " }, new Question { Answer = null }
             };
             Store.subject = new Subject { MultiAnwser = true, EmtpyAnwser = true };
 
-            Assert.Equal(1, Util.CountEmptyAns(answers));
-            Assert.Equal(new[] { "", "BC" }, Util.GetMultiEmptyAns(answers).ConvertAll(x => x.Answer));
+            Assert.Equal(2, Util.CountEmptyAns(answers));
+            Assert.Equal(new[] { "", "BC", null }, Util.GetMultiEmptyAns(answers).ConvertAll(x => x.Answer));
 
             Store.subject = new Subject { MultiAnwser = false, EmtpyAnwser = true };
-            Assert.Equal(new[] { "" }, Util.GetMultiEmptyAns(answers).ConvertAll(x => x.Answer));
+            Assert.Equal(new[] { "", null }, Util.GetMultiEmptyAns(answers).ConvertAll(x => x.Answer));
 
             Store.subject = new Subject { MultiAnwser = true, EmtpyAnwser = false };
             Assert.Equal(new[] { "BC" }, Util.GetMultiEmptyAns(answers).ConvertAll(x => x.Answer));

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -58,21 +59,42 @@ namespace Correcter.Tests
         /// </summary>
         public static string ClickForDialog(string name)
         {
-            string caption = null;
+            return ClickToSave(name, null).LastOrDefault();
+        }
+
+        /// <summary>
+        /// Clicks the button; a save dialog that the click shows saves to savePath, and every
+        /// other dialog is closed. Returns the captions of the dialogs closed, in order.
+        /// </summary>
+        public static List<string> ClickToSave(string name, string savePath)
+        {
+            List<string> captions = new List<string>();
             Timer timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (dialog != null)
+                Button save = dialog == null ? null : All(dialog).OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+                if (save != null && savePath != null)
                 {
-                    caption = dialog.Text;
+                    // The file name box is the dialog's only combo box that takes typing.
+                    All(dialog).OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = savePath;
+                    save.PerformClick();
+                }
+                else if (dialog != null)
+                {
+                    captions.Add(dialog.Text);
                     dialog.Close();
                 }
             };
             timer.Start();
             Click(name);
             timer.Dispose();
-            return caption;
+            return captions;
+        }
+
+        private static IEnumerable<Control> All(Control root)
+        {
+            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
     }
 }

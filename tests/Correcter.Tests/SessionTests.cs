@@ -76,6 +76,8 @@ namespace Correcter.Tests
         {
             using (Screen.StartMarked())
             {
+                // 1004 has no name in the session: the row's name cell is empty.
+                Store.StudentsList[3].Name = null;
                 Screen.Click("resultBtn");
                 Control results = Screen.Current;
                 DataGridView grid = Screen.Find<DataGridView>(results, "pTable");
@@ -90,6 +92,9 @@ namespace Correcter.Tests
                 Assert.Equal("تاريخ المذاكرة:5-11-2026", Screen.Text("examDateText"));
 
                 AssertPdf(((ResultControl)results).CreatePdf);
+                // A folder that is not there: the PDF can't be written, and a message says so.
+                Assert.Equal(new[] { "" }, Screen.ClickToSave("printBtn", Path.Combine(TempFile(""), "results.pdf")));
+                Assert.IsType<ResultControl>(Screen.Current);
 
                 string xlsx = TempFile(".xlsx");
                 typeof(ResultControl).GetMethod("SaveExcelFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(results, new object[] { xlsx });
@@ -116,6 +121,8 @@ namespace Correcter.Tests
         {
             using (Screen.StartMarked())
             {
+                Store.StudentsList[3].Name = null;
+                PaperControl.MarkSession();
                 MoveIt.MoveToNextControl(new StatisticControl());
                 Assert.Equal("عدد أوراق النموذج A: 2", Screen.Text("pACount"));
                 Assert.Equal("عدد أوراق النموذج B: 1", Screen.Text("pBCount"));
@@ -135,6 +142,7 @@ namespace Correcter.Tests
                 Assert.Equal("اجابة متعددة", grid.Rows[1].Cells[2].Value);
 
                 AssertPdf(((StatisticTwoControl)Screen.Current).CreatePdf);
+                Assert.Equal(new[] { "" }, Screen.ClickToSave("printBtn", Path.Combine(TempFile(""), "statistics.pdf")));
             }
         }
 
@@ -159,6 +167,13 @@ namespace Correcter.Tests
                 Assert.Equal(new object[] { "B", Store.BLANK, "CD", "B" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value));
                 Assert.Equal(new[] { Color.Green, Color.Red, Color.Green, Color.Red }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Style.ForeColor));
 
+                AssertPdf(((StudentPaper)Screen.Current).CreatePdf);
+                Assert.Equal(new[] { "" }, Screen.ClickToSave("printBtn", Path.Combine(TempFile(""), "paper.pdf")));
+
+                // Model A's first question has no key and 1004 left it unanswered.
+                StudentPaper.GetStudentModel("A").answers[0].Answer = null;
+                StudentPaper.GetStudentPaper("1004").answers[0].Answer = null;
+                MoveIt.MoveToNextControl(new StudentPaper("1004"));
                 AssertPdf(((StudentPaper)Screen.Current).CreatePdf);
             }
         }

@@ -120,7 +120,14 @@ namespace Correcter.Controls.CorrectSection
             if (dresult == DialogResult.OK)
             {
                 String pdfName = sfd.FileName;
-                CreatePdf(pdfName);
+                try
+                {
+                    CreatePdf(pdfName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("An error occurred: " + ex.Message);
+                }
             }
         }
         /// <summary>
@@ -342,7 +349,7 @@ namespace Correcter.Controls.CorrectSection
                     foreach (DataGridViewCell cell in row.Cells)
                     {
                         // Empty values are printed as "----" so that no data cell is left blank.
-                        string cellValue = string.IsNullOrEmpty(cell.Value.ToString()) ? "----" : cell.Value.ToString();
+                        string cellValue = string.IsNullOrEmpty(cell.Value?.ToString()) ? "----" : cell.Value.ToString();
                         rowData.Add(cellValue);
                     }
                     // Add data cells to the table
