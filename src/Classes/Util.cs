@@ -61,7 +61,10 @@ namespace Correcter.Classes
         {
             // Only r1 is passed for both ellipse sizes, so r2 has no effect. The region covers
             // 0..Width and 0..Height and is not refreshed if the button is resized later.
-            button.Region = System.Drawing.Region.FromHrgn( CreateRoundRectRegion(0, 0, button.Width, button.Height, r1, r1));
+            // FromHrgn copies the native region, so the handle is released once the copy is made.
+            IntPtr hrgn = CreateRoundRectRegion(0, 0, button.Width, button.Height, r1, r1);
+            button.Region = System.Drawing.Region.FromHrgn(hrgn);
+            button.Region.ReleaseHrgn(hrgn);
         }
         public static bool checkInputInt(string value)
         {

@@ -320,7 +320,7 @@ namespace Correcter.Controls
                     {
                         PaddingTop = 5f,
                         PaddingBottom = 5f,
-                        VerticalAlignment = Element.ALIGN_CENTER,
+                        VerticalAlignment = Element.ALIGN_MIDDLE,
                         HorizontalAlignment = Element.ALIGN_CENTER,
                         NoWrap = false
                     };

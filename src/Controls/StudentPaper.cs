@@ -289,7 +289,7 @@ namespace Correcter.Controls
                     PdfPCell header_cell = new PdfPCell(new Phrase(header_text, lower_header_font))
                     {
                         PaddingTop = 5,
-                        PaddingBottom = 5, VerticalAlignment = PdfPCell.ALIGN_CENTER, HorizontalAlignment = PdfPCell.ALIGN_CENTER, NoWrap = false
+                        PaddingBottom = 5, VerticalAlignment = PdfPCell.ALIGN_MIDDLE, HorizontalAlignment = PdfPCell.ALIGN_CENTER, NoWrap = false
                     };
                     header_cell.HorizontalAlignment = PdfPCell.ALIGN_CENTER;
                     header_table.AddCell(header_cell);

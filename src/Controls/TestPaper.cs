@@ -164,13 +164,16 @@ namespace Correcter.Controls
             }
             catch (Exception ex)
             {
-                using (OverlayForm ov = new OverlayForm())
+                this.Invoke((MethodInvoker)(() =>
                 {
-                    ov.Show();
-                    RJMessageBox.Show(ex.Message, "خطأ", MessageBoxButtons.OK,
-                        MessageBoxIcon.Error);
-                    ov.Close();
-                }
+                    using (OverlayForm ov = new OverlayForm())
+                    {
+                        ov.Show();
+                        RJMessageBox.Show(ex.Message, "خطأ", MessageBoxButtons.OK,
+                            MessageBoxIcon.Error);
+                        ov.Close();
+                    }
+                }));
                 // After a failure the port is closed; nextBtn_Click reopens it before sending
                 // "new_p".
                 _serialPort.Close();

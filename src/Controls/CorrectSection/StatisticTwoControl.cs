@@ -335,7 +335,7 @@ namespace Correcter.Controls.CorrectSection
                     {
                         PaddingTop = 5,
                         PaddingBottom = 5,
-                        VerticalAlignment = Element.ALIGN_CENTER,
+                        VerticalAlignment = Element.ALIGN_MIDDLE,
                         HorizontalAlignment = Element.ALIGN_CENTER,
                         NoWrap=false
                     };
