@@ -325,7 +325,7 @@ namespace Correcter.Controls.CorrectSection
             this.Controls.Add(this.categoryLabel);
             this.Name = "StatisticTwoControl";
             this.Size = new System.Drawing.Size(788, 686);
-            this.Load += new System.EventHandler(this.StatisticControl_Load);
+            this.Load += new System.EventHandler(this.StatisticTwoControl_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pTable)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -21,7 +21,6 @@ namespace Correcter.Controls.CorrectSection
             InitializeComponent();
             Util.ButtonRounded(backBtn, 20, 6);
             Util.ButtonRounded(printBtn, 20, 6);
-            Util.ButtonRounded(backBtn, 20, 6);
             subjectNameLabel.Text += Store.subject.Name;
             ClassNameLabel.Text += Store.subject.className;
             stdCountLabel.Text += Store.results.Count.ToString();
@@ -65,13 +64,12 @@ namespace Correcter.Controls.CorrectSection
         /// </summary>
         private void GetStatistic()
         {
-            string blank = Store.BLANK;
             // This is an exact string match on the pass title. Any other markTitle counts as not
             // passed.
             int success = Store.results.Count(x => x.markTitle == "ناجح");
             // A student counts as absent only when studentModel equals Store.BLANK exactly.
             // Attendance is then the total minus that number.
-            int absen = Store.results.Count(x => x.studentModel == blank);
+            int absen = Store.results.Count(x => x.studentModel == Store.BLANK);
             int attend = Store.results.Count - absen;
             double maxMark = Store.results.Max(x => x.mark);
             double minMark = Store.results.Min(x => x.mark);
@@ -97,7 +95,7 @@ namespace Correcter.Controls.CorrectSection
 
         }
 
-        private void StatisticControl_Load(object sender, EventArgs e)
+        private void StatisticTwoControl_Load(object sender, EventArgs e)
         {
 
         }
@@ -141,7 +139,7 @@ namespace Correcter.Controls.CorrectSection
             {
                 // Create a new PDF document
                 Document document = new Document(PageSize.A4);
-                PdfWriter writer = PdfWriter.GetInstance(document, stream);
+                PdfWriter.GetInstance(document, stream);
 
                 // Open the document
                 document.Open();
@@ -156,11 +154,11 @@ namespace Correcter.Controls.CorrectSection
                 string fontFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "arial.ttf");
                 // A Unicode font embedded with IDENTITY_H is needed to draw Arabic glyphs.
                 // CreateFont throws if arial.ttf is not in the system Fonts folder.
-                BaseFont karim = BaseFont.CreateFont(fontFilePath, BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-                iTextSharp.text.Font headerZFont = new iTextSharp.text.Font(karim, 16, iTextSharp.text.Font.BOLD, BaseColor.Black);
-                iTextSharp.text.Font rowFont = new iTextSharp.text.Font(karim, 10, iTextSharp.text.Font.NORMAL, BaseColor.Black);
-                iTextSharp.text.Font colFont = new iTextSharp.text.Font(karim, 11, iTextSharp.text.Font.BOLD, BaseColor.Black);
-                iTextSharp.text.Font infoFont = new iTextSharp.text.Font(karim, 12, iTextSharp.text.Font.NORMAL, BaseColor.Black);
+                BaseFont baseFont = BaseFont.CreateFont(fontFilePath, BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
+                iTextSharp.text.Font headerFont = new iTextSharp.text.Font(baseFont, 16, iTextSharp.text.Font.BOLD, BaseColor.Black);
+                iTextSharp.text.Font rowFont = new iTextSharp.text.Font(baseFont, 10, iTextSharp.text.Font.NORMAL, BaseColor.Black);
+                iTextSharp.text.Font colFont = new iTextSharp.text.Font(baseFont, 11, iTextSharp.text.Font.BOLD, BaseColor.Black);
+                iTextSharp.text.Font infoFont = new iTextSharp.text.Font(baseFont, 12, iTextSharp.text.Font.NORMAL, BaseColor.Black);
                
                 PdfPTable logoTable = new PdfPTable(1)
                 {RunDirection = PdfWriter.RUN_DIRECTION_RTL};
@@ -174,115 +172,112 @@ namespace Correcter.Controls.CorrectSection
                 float aspectRatio = img.Height /img.Width;  // Calculate aspect ratio of the image
                 float desiredHeight = desiredWidth * aspectRatio;
                 img.ScaleToFit(desiredWidth, desiredHeight);
-                PdfPCell ErrimgCell = new PdfPCell(img)
+                PdfPCell logoCell = new PdfPCell(img)
                 {
                     HorizontalAlignment = Element.ALIGN_RIGHT,
                     VerticalAlignment = Element.ALIGN_TOP,
                     Border = 0,
                     Padding = 0
                 };
-                logoTable.AddCell(ErrimgCell);
+                logoTable.AddCell(logoCell);
                 
                 document.Add(logoTable);
                 
 
-                PdfPTable HeaderTable = new PdfPTable(1)
+                PdfPTable headerTable = new PdfPTable(1)
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
 
                 };
-                Phrase ZformHeaderPh = new Phrase(label3.Text, headerZFont);
-                PdfPCell ZformHeaderCell = new PdfPCell(ZformHeaderPh)
+                PdfPCell headerCell = new PdfPCell(new Phrase(label3.Text, headerFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = 0,
                     HorizontalAlignment = Element.ALIGN_CENTER,
                     NoWrap=false,
                 };
-                HeaderTable.AddCell(ZformHeaderCell);
-                HeaderTable.WidthPercentage = 100; // Set table width as percentage of page width
-                HeaderTable.SpacingBefore = 0;
-                document.Add(HeaderTable);
+                headerTable.AddCell(headerCell);
+                headerTable.WidthPercentage = 100; // Set table width as percentage of page width
+                headerTable.SpacingBefore = 0;
+                document.Add(headerTable);
                 // Create the information table
                 PdfPTable infoTable = new PdfPTable(4)
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     HorizontalAlignment = Element.ALIGN_RIGHT,
                 };
-                PdfPCell zsubj = new PdfPCell(new Phrase(subjectNameLabel.Text, infoFont))
+                PdfPCell subjectCell = new PdfPCell(new Phrase(subjectNameLabel.Text, infoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = PdfPCell.NO_BORDER,
                 };
-                PdfPCell zstdCnt = new PdfPCell(new Phrase(stdCountLabel.Text, infoFont))
-                {
-                    RunDirection = PdfWriter.RUN_DIRECTION_RTL,
-                    Border = PdfPCell.NO_BORDER,
-                    NoWrap = false,
-                };
-                PdfPCell zclass = new PdfPCell(new Phrase(ClassNameLabel.Text, infoFont))
+                PdfPCell stdCountCell = new PdfPCell(new Phrase(stdCountLabel.Text, infoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = PdfPCell.NO_BORDER,
                     NoWrap = false,
                 };
-                PdfPCell zsucc = new PdfPCell(new Phrase(successCountLabel.Text, infoFont))
+                PdfPCell classCell = new PdfPCell(new Phrase(ClassNameLabel.Text, infoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = PdfPCell.NO_BORDER,
                     NoWrap = false,
                 };
-                PdfPCell zcategory = new PdfPCell(new Phrase(categoryLabel.Text, infoFont))
+                PdfPCell successCountCell = new PdfPCell(new Phrase(successCountLabel.Text, infoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = PdfPCell.NO_BORDER,
                     NoWrap = false,
                 };
-                PdfPCell zatend = new PdfPCell(new Phrase(attenCountLabel.Text, infoFont))
+                PdfPCell categoryCell = new PdfPCell(new Phrase(categoryLabel.Text, infoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = PdfPCell.NO_BORDER,
                     NoWrap = false,
                 };
-                PdfPCell zminmk = new PdfPCell(new Phrase(minMarkLabel.Text, infoFont))
+                PdfPCell attendCountCell = new PdfPCell(new Phrase(attenCountLabel.Text, infoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = PdfPCell.NO_BORDER,
                     NoWrap = false,
                 };
-                PdfPCell zmaxmk = new PdfPCell(new Phrase(maxMarkLabel.Text, infoFont))
+                PdfPCell minMarkCell = new PdfPCell(new Phrase(minMarkLabel.Text, infoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = PdfPCell.NO_BORDER,
                     NoWrap = false,
                 };
-                PdfPCell zabsis = new PdfPCell(new Phrase(absenCountLabel.Text, infoFont))
+                PdfPCell maxMarkCell = new PdfPCell(new Phrase(maxMarkLabel.Text, infoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = PdfPCell.NO_BORDER,
                     NoWrap = false,
                 };
-                PdfPCell zsucrage = new PdfPCell(new Phrase(successRateLabel.Text, infoFont))
+                PdfPCell absentCountCell = new PdfPCell(new Phrase(absenCountLabel.Text, infoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = PdfPCell.NO_BORDER,
                     NoWrap = false,
                 };
-                PdfPCell zavg = new PdfPCell(new Phrase(avgLabel.Text, infoFont))
+                PdfPCell successRateCell = new PdfPCell(new Phrase(successRateLabel.Text, infoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = PdfPCell.NO_BORDER,
                     NoWrap = false,
                 };
-                PdfPCell zcb = new PdfPCell(new Phrase("التاريخ:"+DateTime.Now.ToString("yyyy-MM-dd"), infoFont))
+                PdfPCell avgCell = new PdfPCell(new Phrase(avgLabel.Text, infoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = PdfPCell.NO_BORDER,
                     NoWrap = false,
                 };
-                PdfPCell emp = new PdfPCell(new Phrase("")
+                PdfPCell dateCell = new PdfPCell(new Phrase("التاريخ:"+DateTime.Now.ToString("yyyy-MM-dd"), infoFont))
                 {
-                })
+                    RunDirection = PdfWriter.RUN_DIRECTION_RTL,
+                    Border = PdfPCell.NO_BORDER,
+                    NoWrap = false,
+                };
+                PdfPCell emptyCell = new PdfPCell(new Phrase(""))
                 {
                     Border = PdfPCell.NO_BORDER,
                     NoWrap = false,
@@ -291,35 +286,35 @@ namespace Correcter.Controls.CorrectSection
                 // The table has four columns and cells fill it row by row. Each group of four puts
                 // a value at both outer edges with two blank spacers between. Adding or removing a
                 // single cell shifts every later cell.
-                infoTable.AddCell(zsubj);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(zstdCnt);
+                infoTable.AddCell(subjectCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(stdCountCell);
 
-                infoTable.AddCell(zclass);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(zsucc);
+                infoTable.AddCell(classCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(successCountCell);
 
-                infoTable.AddCell(zcategory);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(zatend);
+                infoTable.AddCell(categoryCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(attendCountCell);
 
-                infoTable.AddCell(zminmk);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(zabsis);
+                infoTable.AddCell(minMarkCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(absentCountCell);
 
-                infoTable.AddCell(zmaxmk);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(zsucrage);
+                infoTable.AddCell(maxMarkCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(successRateCell);
 
-                infoTable.AddCell(zavg);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(emp);
-                infoTable.AddCell(zcb);
+                infoTable.AddCell(avgCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(emptyCell);
+                infoTable.AddCell(dateCell);
 
 
                 infoTable.WidthPercentage = 100;
@@ -339,8 +334,6 @@ namespace Correcter.Controls.CorrectSection
                         HorizontalAlignment = Element.ALIGN_CENTER,
                         NoWrap=false
                     };
-
-                    cell.HorizontalAlignment = Element.ALIGN_CENTER;
                     table.AddCell(cell);
                 }
                 foreach (DataGridViewRow row in pTable.Rows)
@@ -371,29 +364,29 @@ namespace Correcter.Controls.CorrectSection
 
                 // In RTL the first cell added is placed on the right, so the corrector's signature
                 // goes right and the teacher's goes left.
-                PdfPTable signTb = new PdfPTable(2)
+                PdfPTable signatureTable = new PdfPTable(2)
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     HorizontalAlignment = Element.ALIGN_CENTER
                 };
-                signTb.SpacingBefore = 5;
-                PdfPCell cell0 = new PdfPCell(new Phrase("توقيع المدرس:", infoFont))
+                signatureTable.SpacingBefore = 5;
+                PdfPCell teacherCell = new PdfPCell(new Phrase("توقيع المدرس:", infoFont))
                 {
                     Border = 0,
                     HorizontalAlignment = Element.ALIGN_CENTER,
                     NoWrap = false,
                 };
-                PdfPCell cell00 = new PdfPCell(new Phrase("توقيع المصحح:", infoFont))
+                PdfPCell correctorCell = new PdfPCell(new Phrase("توقيع المصحح:", infoFont))
                 {
                     Border = 0,
                     HorizontalAlignment = Element.ALIGN_CENTER,
                     NoWrap = false,
                 };
-                signTb.AddCell(cell00);
-                signTb.AddCell(cell0);
-                signTb.WidthPercentage = 100;
-                signTb.SpacingBefore = 25;
-                document.Add(signTb);
+                signatureTable.AddCell(correctorCell);
+                signatureTable.AddCell(teacherCell);
+                signatureTable.WidthPercentage = 100;
+                signatureTable.SpacingBefore = 25;
+                document.Add(signatureTable);
                 // Close the document
                 document.Close();
             }
