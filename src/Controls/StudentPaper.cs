@@ -145,7 +145,7 @@ namespace Correcter.Controls
             SaveFileDialog saveFileDialog = new SaveFileDialog();
 
             // Get subject, category and class to form the default file name
-            string date = DateTime.Now.ToString("yyyy_MM_dd_"); ;
+            string date = DateTime.Now.ToString("yyyy_MM_dd_");
             string subject = Store.subject.Name;
             string category = Store.subject.category;
             string className = Store.subject.className;
@@ -184,53 +184,52 @@ namespace Correcter.Controls
                 PdfWriter.GetInstance(doc, fs);
                 doc.Open();
 
-                // header cell
-                PdfPTable header_table = new PdfPTable(pTable.Columns.Count) { RunDirection = PdfWriter.RUN_DIRECTION_RTL };
-                string calibrifontPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "arial.ttf");
+                // answers table
+                PdfPTable answers_table = new PdfPTable(pTable.Columns.Count) { RunDirection = PdfWriter.RUN_DIRECTION_RTL };
+                string fontPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "arial.ttf");
                 // The font is embedded with IDENTITY_H so that the Arabic text renders in the PDF.
                 // Every font below is built from this BaseFont.
-                BaseFont calibriBaseFont = BaseFont.CreateFont(calibrifontPath, BaseFont.IDENTITY_H, true);
+                BaseFont baseFont = BaseFont.CreateFont(fontPath, BaseFont.IDENTITY_H, true);
 
-                Font lower_header_font = new Font(calibriBaseFont, 11f, iTextSharp.text.Font.BOLD, BaseColor.Black);
-                Font info_font = new Font(calibriBaseFont, 12f, iTextSharp.text.Font.NORMAL, BaseColor.Black);
+                Font lower_header_font = new Font(baseFont, 11f, iTextSharp.text.Font.BOLD, BaseColor.Black);
+                Font info_font = new Font(baseFont, 12f, iTextSharp.text.Font.NORMAL, BaseColor.Black);
                 // Get the first image file in the folder
                 string imagePath = Util.GetFirstFileNameFromFolder();
 
-                Image gif = Image.GetInstance(imagePath);
+                Image logo = Image.GetInstance(imagePath);
                 // Calculate the desired width and height for the image
                 float desiredWidth = Store.desiredWidth; 
                 // Image.Width and Height are floats here, so this ratio keeps its fraction. For
                 // example, a 600×150 image gives 0.25, and a desired width of 400 gives a height
                 // of 100.
-                float desiredHeightRatio = gif.Height / gif.Width;
+                float desiredHeightRatio = logo.Height / logo.Width;
                 float desiredHeight = desiredWidth*desiredHeightRatio;
 
                 // Scale the image to fit the desired width and height
-                gif.ScaleToFit(desiredWidth, desiredHeight);
+                logo.ScaleToFit(desiredWidth, desiredHeight);
 
                 // Create a PdfPCell for the image
-                PdfPCell image = new PdfPCell(gif)
+                PdfPCell logo_cell = new PdfPCell(logo)
                 {
                     HorizontalAlignment = Element.ALIGN_RIGHT,
                     VerticalAlignment = Element.ALIGN_TOP,
                 };
-                image.Border = 0;
-                image.Padding = 0;
+                logo_cell.Border = 0;
+                logo_cell.Padding = 0;
                 
                 // Create a single column PdfPTable for the image
-                PdfPTable image_table = new PdfPTable(1)
+                PdfPTable logo_table = new PdfPTable(1)
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                 };
 
                 // Add the PdfPCell to the table
-                image_table.AddCell(image);
+                logo_table.AddCell(logo_cell);
 
                 // Add the table to your document
-                doc.Add(image_table);
+                doc.Add(logo_table);
 
                 // Create a table with four columns
-                string empty_placeholder = "ـــــ"; ;
                 PdfPTable info_table = new PdfPTable(4)
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
@@ -239,43 +238,43 @@ namespace Correcter.Controls
  
 
                 // Add student details
-                PdfPCell cell0 = new PdfPCell(new Phrase(subjectNameText.Text, info_font)){ RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
-                PdfPCell cell1 = new PdfPCell(new Phrase(stdNameText.Text, info_font)){ RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
-                PdfPCell cell2 = new PdfPCell(new Phrase(stdIdText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
-                PdfPCell cell3 = new PdfPCell(new Phrase(maxMarkText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
-                PdfPCell cell4 = new PdfPCell(new Phrase(stdModelText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
-                PdfPCell cell5 = new PdfPCell(new Phrase(questionCountText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
-                PdfPCell cell6 = new PdfPCell(new Phrase(passMarkText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
-                PdfPCell cell7 = new PdfPCell(new Phrase(stdMarkText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
-                PdfPCell cell8 = new PdfPCell(new Phrase(stdResultText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
-                PdfPCell cell9 = new PdfPCell(new Phrase(dateText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
-                PdfPCell cell10 = new PdfPCell(new Phrase("")) { Border = 0, NoWrap = false };
+                PdfPCell subjectNameCell = new PdfPCell(new Phrase(subjectNameText.Text, info_font)){ RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
+                PdfPCell stdNameCell = new PdfPCell(new Phrase(stdNameText.Text, info_font)){ RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
+                PdfPCell stdIdCell = new PdfPCell(new Phrase(stdIdText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
+                PdfPCell maxMarkCell = new PdfPCell(new Phrase(maxMarkText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
+                PdfPCell stdModelCell = new PdfPCell(new Phrase(stdModelText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
+                PdfPCell questionCountCell = new PdfPCell(new Phrase(questionCountText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
+                PdfPCell passMarkCell = new PdfPCell(new Phrase(passMarkText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
+                PdfPCell stdMarkCell = new PdfPCell(new Phrase(stdMarkText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
+                PdfPCell stdResultCell = new PdfPCell(new Phrase(stdResultText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
+                PdfPCell dateCell = new PdfPCell(new Phrase(dateText.Text, info_font)) { RunDirection = PdfWriter.RUN_DIRECTION_RTL, Border = 0, NoWrap = false };
+                PdfPCell emptyCell = new PdfPCell(new Phrase("")) { Border = 0, NoWrap = false };
 
 
                 // Cells go in four at a time, and with RTL the first cell of each row sits at the
                 // right edge. Each row pairs a right-hand item with a left-hand item: subject/max
                 // mark, name/pass mark, id/mark, model/result, question count/date. Adding or
                 // removing a single cell shifts every pair after it.
-                info_table.AddCell(cell0);
-                info_table.AddCell(cell10);
-                info_table.AddCell(cell10);
-                info_table.AddCell(cell3);
-                info_table.AddCell(cell1);
-                info_table.AddCell(cell10);
-                info_table.AddCell(cell10);
-                info_table.AddCell(cell6);
-                info_table.AddCell(cell2);
-                info_table.AddCell(cell10);
-                info_table.AddCell(cell10);
-                info_table.AddCell(cell7);
-                info_table.AddCell(cell4);
-                info_table.AddCell(cell10);
-                info_table.AddCell(cell10);
-                info_table.AddCell(cell8);
-                info_table.AddCell(cell5);
-                info_table.AddCell(cell10);
-                info_table.AddCell(cell10);
-                info_table.AddCell(cell9);
+                info_table.AddCell(subjectNameCell);
+                info_table.AddCell(emptyCell);
+                info_table.AddCell(emptyCell);
+                info_table.AddCell(maxMarkCell);
+                info_table.AddCell(stdNameCell);
+                info_table.AddCell(emptyCell);
+                info_table.AddCell(emptyCell);
+                info_table.AddCell(passMarkCell);
+                info_table.AddCell(stdIdCell);
+                info_table.AddCell(emptyCell);
+                info_table.AddCell(emptyCell);
+                info_table.AddCell(stdMarkCell);
+                info_table.AddCell(stdModelCell);
+                info_table.AddCell(emptyCell);
+                info_table.AddCell(emptyCell);
+                info_table.AddCell(stdResultCell);
+                info_table.AddCell(questionCountCell);
+                info_table.AddCell(emptyCell);
+                info_table.AddCell(emptyCell);
+                info_table.AddCell(dateCell);
 
 
                 info_table.WidthPercentage = 100;
@@ -291,19 +290,18 @@ namespace Correcter.Controls
                         PaddingTop = 5,
                         PaddingBottom = 5, VerticalAlignment = PdfPCell.ALIGN_MIDDLE, HorizontalAlignment = PdfPCell.ALIGN_CENTER, NoWrap = false
                     };
-                    header_cell.HorizontalAlignment = PdfPCell.ALIGN_CENTER;
-                    header_table.AddCell(header_cell);
+                    answers_table.AddCell(header_cell);
                 }
                 // Loop through each row in the DataGridView
                 foreach (DataGridViewRow row in pTable.Rows) {
                     List<string> rowData = new List<string>();
-                    List<crow> rowDataWithColor = new List<crow>();
+                    List<ColoredCell> rowDataWithColor = new List<ColoredCell>();
 
                     // Loop through each cell in the row
                     foreach (DataGridViewCell cell in row.Cells) {
                         // Get the value for the cell
-                        string value = string.IsNullOrEmpty(cell.Value?.ToString()) ? empty_placeholder: cell.Value.ToString();
-                        rowDataWithColor.Add(new crow
+                        string value = string.IsNullOrEmpty(cell.Value?.ToString()) ? Store.BLANK: cell.Value.ToString();
+                        rowDataWithColor.Add(new ColoredCell
                         {
                             value = value,
                             color = cell.Style.ForeColor
@@ -315,22 +313,22 @@ namespace Correcter.Controls
                     for (int i = 0; i < rowData.Count; i++) {
                         PdfPCell cell = new PdfPCell(new Phrase(rowData[i], 
                                                 new Font(
-                                                    calibriBaseFont, 
+                                                    baseFont, 
                                                     8f,
                                                     iTextSharp.text.Font.NORMAL, 
                                                     ConvertToBaseColor(rowDataWithColor[i].color)))
                         );
                         cell.HorizontalAlignment = PdfPCell.ALIGN_CENTER;
-                        header_table.AddCell(cell);
+                        answers_table.AddCell(cell);
                     }
 
                 }
-                header_table.WidthPercentage = 100;
-                header_table.SpacingBefore = 10;
+                answers_table.WidthPercentage = 100;
+                answers_table.SpacingBefore = 10;
     
 
                 // Add the table to the document
-                doc.Add(header_table);
+                doc.Add(answers_table);
 
                 // create signature table
                 // Create the signature table with two columns
@@ -382,7 +380,7 @@ namespace Correcter.Controls
         /// Holds one grid cell's display text together with its fore colour, so the PDF can
         /// reproduce the green and red marking.
         /// </summary>
-        private class crow {
+        private class ColoredCell {
             public string value;
             public System.Drawing.Color color;
         }
