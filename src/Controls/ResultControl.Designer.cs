@@ -29,7 +29,7 @@ namespace Correcter.Controls
         public Button statisticBtn;
         private Label examDateText;
         private Label totalStudentText;
-        private Label abbsentText;
+        private Label absentText;
         public Button statisticTwoBtn;
 
         private System.ComponentModel.IContainer components = null;
@@ -70,7 +70,7 @@ namespace Correcter.Controls
             statisticBtn = new Button();
             examDateText = new Label();
             totalStudentText = new Label();
-            abbsentText = new Label();
+            absentText = new Label();
             statisticTwoBtn = new Button();
             ((System.ComponentModel.ISupportInitialize)pTable).BeginInit();
             SuspendLayout();
@@ -373,17 +373,17 @@ namespace Correcter.Controls
             totalStudentText.TabIndex = 53;
             totalStudentText.Text = "العدد الكلي:";
             // 
-            // abbsentText
+            // absentText
             // 
-            abbsentText.Anchor = AnchorStyles.None;
-            abbsentText.Font = new Font("Tajawal", 14.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            abbsentText.ForeColor = Color.FromArgb(64, 64, 64);
-            abbsentText.Location = new Point(461, 252);
-            abbsentText.Name = "abbsentText";
-            abbsentText.RightToLeft = RightToLeft.Yes;
-            abbsentText.Size = new Size(383, 33);
-            abbsentText.TabIndex = 54;
-            abbsentText.Text = "عدد الغياب:";
+            absentText.Anchor = AnchorStyles.None;
+            absentText.Font = new Font("Tajawal", 14.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            absentText.ForeColor = Color.FromArgb(64, 64, 64);
+            absentText.Location = new Point(461, 252);
+            absentText.Name = "absentText";
+            absentText.RightToLeft = RightToLeft.Yes;
+            absentText.Size = new Size(383, 33);
+            absentText.TabIndex = 54;
+            absentText.Text = "عدد الغياب:";
             // 
             // statisticTwoBtn
             // 
@@ -413,7 +413,7 @@ namespace Correcter.Controls
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             Controls.Add(statisticTwoBtn);
-            Controls.Add(abbsentText);
+            Controls.Add(absentText);
             Controls.Add(totalStudentText);
             Controls.Add(examDateText);
             Controls.Add(statisticBtn);

@@ -44,7 +44,7 @@ namespace Correcter.Controls
             // ':' and values must not add another.
             maxMarkText.Text += Store.subject.MaxMark.ToString();
             passMarkText.Text += Store.subject.PassMark.ToString();
-            int successCasesPercentage = 0;
+            int successCases = 0;
             int count = Store.results.Count;
             titlepaper.Text += Store.subject.Name;
             classNameText.Text += Store.subject.className;
@@ -59,7 +59,7 @@ namespace Correcter.Controls
                 // Each row is checked on its own for passing and for absence.
                 if (item.mark >= Store.subject.PassMark)
                 {
-                    successCasesPercentage++;
+                    successCases++;
                 }
                 // Rows whose model equals Store.BLANK count as absent and show the absence word in
                 // place of a mark.
@@ -73,12 +73,12 @@ namespace Correcter.Controls
             }
             // The cast keeps the division from truncating. For example, 18 passes of 24 results
             // gives 75.0%. An empty result list shows 0.0% instead of dividing by zero.
-            double successRatePercentage = count > 0 ? ((double)successCasesPercentage / count) * 100 : 0;
+            double successRatePercentage = count > 0 ? ((double)successCases / count) * 100 : 0;
             successRateText.Text += string.Format("{0:0.0}%", successRatePercentage);
             // The d-M-yyyy format contains no ':', so Split(':')[1] in the Excel export still
             // returns the whole date.
             dateText.Text += DateTime.Now.ToString("d-M-yyyy");
-            abbsentText.Text += absents.ToString();
+            absentText.Text += absents.ToString();
         }
 
         private void backBtn_Click(object sender, EventArgs e)
@@ -172,14 +172,14 @@ namespace Correcter.Controls
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                 };
-                var hedaerCell = new PdfPCell(new Phrase(titlepaper.Text, font))
+                var titleCell = new PdfPCell(new Phrase(titlepaper.Text, font))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = Rectangle.NO_BORDER,
                     HorizontalAlignment = Element.ALIGN_CENTER,
                     NoWrap = false
                 };
-                header_table.AddCell(hedaerCell);
+                header_table.AddCell(titleCell);
 
                 header_table.WidthPercentage = 100;
                 header_table.SpacingBefore = 0;
@@ -257,7 +257,7 @@ namespace Correcter.Controls
                     Border = Rectangle.NO_BORDER,
                     NoWrap = false
                 };
-                var abbsentTextCell = new PdfPCell(new Phrase(abbsentText.Text, printedInfoFont))
+                var absentTextCell = new PdfPCell(new Phrase(absentText.Text, printedInfoFont))
                 {
                     RunDirection = PdfWriter.RUN_DIRECTION_RTL,
                     Border = Rectangle.NO_BORDER,
@@ -293,7 +293,7 @@ namespace Correcter.Controls
                 printing_info.AddCell(examDateTextCell);//4
 
                 // The last row is filled out to four cells so it is complete and gets rendered.
-                printing_info.AddCell(abbsentTextCell);//1
+                printing_info.AddCell(absentTextCell);//1
                 printing_info.AddCell(emptyTextCell);//2
                 printing_info.AddCell(emptyTextCell);//3
                 printing_info.AddCell(emptyTextCell);//4
@@ -324,7 +324,6 @@ namespace Correcter.Controls
                         HorizontalAlignment = Element.ALIGN_CENTER,
                         NoWrap = false
                     };
-                    headerCell.HorizontalAlignment = Element.ALIGN_CENTER;
                     mainDataTable.AddCell(headerCell);
                 }
 
@@ -340,10 +339,10 @@ namespace Correcter.Controls
                     }
                     for (int i = 0; i < cellList.Count; i++)
                     {
-                        var datacelle = new PdfPCell(new Phrase(cellList[i], dataFont));
-                        datacelle.HorizontalAlignment = Element.ALIGN_CENTER;
+                        var dataCell = new PdfPCell(new Phrase(cellList[i], dataFont));
+                        dataCell.HorizontalAlignment = Element.ALIGN_CENTER;
                         ////center the cell
-                        mainDataTable.AddCell(datacelle);
+                        mainDataTable.AddCell(dataCell);
                     }
 
                 }
@@ -472,8 +471,8 @@ namespace Correcter.Controls
                     worksheet.Range(6, 5, 6, 6).Merge().Style.Alignment.SetHorizontal(XLAlignmentHorizontalValues.Center); // Merge cells for the text
                     worksheet.Range(6, 7, 6, 8).Merge().Style.Alignment.SetHorizontal(XLAlignmentHorizontalValues.Center); // Merge cells for the text
 
-                    worksheet.Cell(7, 1).Value = abbsentText.Text.Split(':')[0];
-                    worksheet.Cell(7, 3).Value = abbsentText.Text.Split(':')[1];
+                    worksheet.Cell(7, 1).Value = absentText.Text.Split(':')[0];
+                    worksheet.Cell(7, 3).Value = absentText.Text.Split(':')[1];
                     worksheet.Range(7, 1, 7, 2).Merge().Style.Alignment.SetHorizontal(XLAlignmentHorizontalValues.Center); // Merge cells for the text
                     worksheet.Range(7, 3, 7, 4).Merge().Style.Alignment.SetHorizontal(XLAlignmentHorizontalValues.Center); // Merge cells for the text
 

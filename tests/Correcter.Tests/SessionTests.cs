@@ -87,7 +87,7 @@ namespace Correcter.Tests
                 Assert.Equal(new object[] { 3, "1003", "خالد حسن", Store.BLANK, "غائب", "راسب" }, grid.Rows[2].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
                 Assert.Equal("100", grid.Rows[0].Cells[4].Value);
                 Assert.Equal("نسبة النجاح:50.0%", Screen.Text("successRateText"));
-                Assert.Equal("عدد الغياب:1", Screen.Text("abbsentText"));
+                Assert.Equal("عدد الغياب:1", Screen.Text("absentText"));
                 Assert.Equal("العدد الكلي:4", Screen.Text("totalStudentText"));
                 Assert.Equal("تاريخ المذاكرة:5-11-2026", Screen.Text("examDateText"));
 
