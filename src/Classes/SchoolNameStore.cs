@@ -4,7 +4,7 @@ using System.IO;
 namespace Correcter.Classes { 
     internal class SchoolNameStore
     {
-        public static void SaveUserName(string sName)
+        public static void SaveSchoolName(string schoolName)
         {
             // Saved under the roaming ApplicationData folder, so it is kept per Windows user and
             // not beside the executable.
@@ -15,11 +15,11 @@ namespace Correcter.Classes {
                 fileName
                 );
             // Overwrites any existing file, with no trimming or validation of the text.
-            File.WriteAllText(filePath, sName);
+            File.WriteAllText(filePath, schoolName);
         }
 
 
-        public static string LoadUserName()
+        public static string LoadSchoolName()
         {
             var fileName = "sName.txt";
 

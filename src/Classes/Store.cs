@@ -75,7 +75,7 @@ namespace Correcter.Classes
         /// <summary>
         /// Fixed sample device strings; each begins with "*" and separates fields with commas.
         /// </summary>
-        public static string empyTest = "*,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,";
+        public static string emptyTest = "*,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,";
 
         public static string acTest = "*02468,13579,02468,13579,02468,13579,02468,13579,AC,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,ACE,BD,";
 

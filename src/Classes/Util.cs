@@ -181,7 +181,7 @@ namespace Correcter.Classes
 
 
     }
-    public enum Validtion
+    public enum Validation
     {
         Ok,
         Error,

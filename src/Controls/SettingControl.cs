@@ -15,12 +15,12 @@ namespace Correcter.Controls
             InitializeComponent();
             Util.ButtonRounded(this.nextBtn, 20, 6);
             Util.ButtonRounded(this.backBtn, 20, 6);
-            this.schoolNameText.Text = SchoolNameStore.LoadUserName();
+            this.schoolNameText.Text = SchoolNameStore.LoadSchoolName();
         }
 
         private void nextBtn_Click(object sender, EventArgs e)
         {
-            SchoolNameStore.SaveUserName(this.schoolNameText.Text);
+            SchoolNameStore.SaveSchoolName(this.schoolNameText.Text);
             Store.SchoolName = this.schoolNameText.Text;
             MoveIt.MoveToNextControl(new PaperControl());
         }

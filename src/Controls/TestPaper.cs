@@ -43,13 +43,13 @@ namespace Correcter.Controls
         private void CheckEmptyPaper(string s)
         {
             AnswerSheetProcessor asp = new AnswerSheetProcessor(s);
-            List<string> Sides = asp.GetParts();
+            List<string> parts = asp.GetParts();
 
-             for (int i = 0; i < Sides.Count; ++i)
+             for (int i = 0; i < parts.Count; ++i)
              {
-                if (!string.IsNullOrEmpty(Sides[i]))
+                if (!string.IsNullOrEmpty(parts[i]))
                 {
-                    ShowMsg(Sides[i], i + 1);
+                    ShowMsg(parts[i], i + 1);
                     return;
                 }
              }
@@ -63,14 +63,14 @@ namespace Correcter.Controls
         {
             AnswerSheetProcessor asp = new AnswerSheetProcessor(s);
             AnswerSheetProcessor asp2 = new AnswerSheetProcessor(Store.acTest);
-            List<string> Sides = asp.GetParts();
-            List<string> Sides2 = asp2.GetParts();
+            List<string> parts = asp.GetParts();
+            List<string> expectedParts = asp2.GetParts();
 
-            for (int i = 0; i < Sides.Count; ++i)
+            for (int i = 0; i < parts.Count; ++i)
             {
-                if (Sides[i] != Sides2[i])
+                if (parts[i] != expectedParts[i])
                 {
-                    ShowMsg(Sides[i], i + 1);
+                    ShowMsg(parts[i], i + 1);
                     return;
                 }
             }
@@ -80,14 +80,14 @@ namespace Correcter.Controls
         {
             AnswerSheetProcessor asp = new AnswerSheetProcessor(s);
             AnswerSheetProcessor asp2 = new AnswerSheetProcessor(Store.bdTest);
-            List<string> Sides = asp.GetParts();
-            List<string> Sides2 = asp2.GetParts();
+            List<string> parts = asp.GetParts();
+            List<string> expectedParts = asp2.GetParts();
 
-            for (int i = 0; i < Sides.Count; ++i)
+            for (int i = 0; i < parts.Count; ++i)
             {
-                if (Sides[i] != Sides2[i])
+                if (parts[i] != expectedParts[i])
                 {
-                    ShowMsg(Sides[i], i + 1);
+                    ShowMsg(parts[i], i + 1);
                     return;
                 }
 
@@ -121,7 +121,7 @@ namespace Correcter.Controls
             Console.WriteLine(s);
             // ReadLine keeps a trailing '\r' when the device ends lines with "\r\n"; Trim removes
             // it before parsing.
-            s = s.Trim().ToString();
+            s = s.Trim();
 
             try
             {

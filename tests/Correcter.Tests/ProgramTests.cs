@@ -28,7 +28,7 @@ namespace Correcter.Tests
         public void AnswerSheetProcessorSplitsTheCalibrationReadings()
         {
             List<string> ac = new AnswerSheetProcessor(Store.acTest).GetParts();
-            List<string> blank = new AnswerSheetProcessor(Store.empyTest).GetParts();
+            List<string> blank = new AnswerSheetProcessor(Store.emptyTest).GetParts();
 
             Assert.Equal(new[] { "02468", "13579", "02468", "13579" }, ac.GetRange(0, 4));
             Assert.Equal("AC", ac[8]);
@@ -46,7 +46,7 @@ namespace Correcter.Tests
             MethodInfo checkEmpty = typeof(TestPaper).GetMethod("CheckEmptyPaper", BindingFlags.NonPublic | BindingFlags.Instance);
 
             checkAC.Invoke(testPaper, new object[] { Store.acTest });
-            checkEmpty.Invoke(testPaper, new object[] { Store.empyTest });
+            checkEmpty.Invoke(testPaper, new object[] { Store.emptyTest });
             Exception wrongId = Assert.Throws<TargetInvocationException>(() => checkAC.Invoke(testPaper, new object[] { Store.bdTest })).InnerException;
             Exception wrongModel = Assert.Throws<TargetInvocationException>(() => checkAC.Invoke(testPaper, new object[] { Store.acTest.Replace(",AC,", ",A,") })).InnerException;
             Exception notBlank = Assert.Throws<TargetInvocationException>(() => checkEmpty.Invoke(testPaper, new object[] { "*,,,,,,,,,,B," })).InnerException;
